@@ -13,7 +13,7 @@ public class Heli_Intro : MonoBehaviour {
 	// Use this for initialization
 	void Start()
 	{
-		 story = ref_copyFrom_txt.text.ToString();
+		 story = ref_copyFrom_txt.text;
 
 		 StartCoroutine("PlayText");
 	}
